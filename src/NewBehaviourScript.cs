@@ -84,8 +84,7 @@ public class NewBehaviourScript : MonoBehaviour {
 				Application.LoadLevel(9);
 			}
 			Debug.Log("demo user ");
-			// This button draws icon9, not icon8.
-			if(GUI.Button(new Rect(310,310,120,120), new GUIContent(icon9)))
+			if(GUI.Button(new Rect(310,310,120,120), new GUIContent(icon8)))
 			{
 				
 				Application.LoadLevel(5);
