@@ -122,7 +122,9 @@ public class Scene
             Call(script, "OnMouseDrag");
         }
         behaviours.ForEach(behaviour => Call(behaviour, "Update"));
+        GUI.inOnGUI = true;
         behaviours.ForEach(behaviour => Call(behaviour, "OnGUI"));
+        GUI.inOnGUI = false;
         foreach (var invoke in MonoBehaviour.invokes.Where(invoke => invoke.frame <= Time.frameCount).ToList())
         {
             MonoBehaviour.invokes.Remove(invoke);

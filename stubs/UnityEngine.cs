@@ -368,6 +368,9 @@ namespace UnityEngine
         // The point of this frame's click, set by the runner; null in a frame without one.
         public static Vector2? click;
 
+        // True while the runner calls OnGUI; as in the engine, a GUI function called outside it throws.
+        public static bool inOnGUI;
+
         public static bool Button(Rect position, Texture image)
         {
             return Button(position, new GUIContent(image));
@@ -378,9 +381,13 @@ namespace UnityEngine
             return Button(position, new GUIContent(text, null));
         }
 
-        // A button takes every click inside its Rect, wherever it is called.
+        // A button takes every click inside its Rect, even where a button drawn before it overlaps.
         public static bool Button(Rect position, GUIContent content)
         {
+            if (!inOnGUI)
+            {
+                throw new ArgumentException("You can only call GUI functions from inside OnGUI.");
+            }
             Console.WriteLine("button " + position + ": " + string.Join(", ", new[] { content.text, content.image?.name }.Where(part => part != null)));
             return click.HasValue && position.Contains(click.Value);
         }

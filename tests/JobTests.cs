@@ -273,5 +273,6 @@ public class JobTests
         Assert.Contains("position (0, 0, 0.2)", steps[2]);
         Assert.Contains("rotation (0, -1, 0)", steps[3]);
         Assert.Contains("rotation (0, 0, 0)", steps[4]);
+        Assert.DoesNotContain("error", string.Concat(steps));
     }
 }
